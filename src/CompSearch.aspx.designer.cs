@@ -1,0 +1,25 @@
+namespace TrainingProjecct
+{
+    public partial class WebForm19
+    {
+        protected global::System.Web.UI.WebControls.Label msg;
+
+        protected global::System.Web.UI.WebControls.Button viewBtn;
+
+        protected global::System.Web.UI.WebControls.Button jobViewBtn;
+
+        protected global::System.Web.UI.WebControls.Button addJobBtn;
+
+        protected global::System.Web.UI.WebControls.Button searchBtn;
+
+        protected global::System.Web.UI.WebControls.Button logoutBtn;
+
+        protected global::System.Web.UI.WebControls.TextBox searchTxt;
+
+        protected global::System.Web.UI.WebControls.Button getSearchBtn;
+
+        protected global::System.Web.UI.WebControls.Label errMsg;
+
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+    }
+}
