@@ -42,7 +42,10 @@ wait_port 8080
 echo "site on http://127.0.0.1:8080/"
 
 if [ "${1:-}" = test ]; then
-    dotnet test tests
+    dotnet test tests 2>&1 | tee /tmp/training-tests.log
+    status=${PIPESTATUS[0]}
+    sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+).*/\2 passed, \1 failed/p' /tmp/training-tests.log
+    exit "$status"
 else
     wait
 fi

@@ -82,13 +82,13 @@ namespace TrainingProjecct
         protected string ShowCommData()
         {
             string cdata = "";
-            string email = Session["user"].ToString();
+            string stuId = Convert.ToString(Request.QueryString["stuId"]);
             SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";
             cmd.Parameters.AddWithValue("@action", "select");
-            cmd.Parameters.AddWithValue("@id", email);
+            cmd.Parameters.AddWithValue("@id", stuId);
             con.Open();
             cmd.Connection = con;
             SqlDataReader r = cmd.ExecuteReader();
@@ -232,7 +232,7 @@ namespace TrainingProjecct
 
         protected void viewBtn_Click(object sender, EventArgs e)
         {
-
+            Response.Redirect("CompanyProfile.aspx");
         }
     }
 }

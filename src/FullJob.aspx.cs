@@ -30,7 +30,7 @@ namespace TrainingProjecct
             int age = 0;
             while (r.Read())
             {
-                compNameTxt.Text = HttpUtility.HtmlEncode(jobId);
+                compNameTxt.Text = HttpUtility.HtmlEncode(r.GetString(2));
                 categoryTxt.Text = HttpUtility.HtmlEncode(r.GetString(3));
                 roleTxt.Text = HttpUtility.HtmlEncode(r.GetString(5));
                 QualTxt.Text = HttpUtility.HtmlEncode(r.GetString(6));

@@ -41,6 +41,7 @@ namespace TrainingProjecct
                     Session["user"] = id;
                     Session["UserName"] = userName;
                     Session["enrollNo"] = enroll;
+                    Session["stuSkill"] = oDr.GetString(4);
                     Response.Redirect("StudentProfile.aspx");
                     break;
                 }
