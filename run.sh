@@ -19,7 +19,7 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 if ! mariadb-admin ping --silent 2>/dev/null; then
-    [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
+    [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql --skip-test-db >/dev/null
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
     mariadbd --user=mysql --bind-address=127.0.0.1 --port=3306 >/tmp/training-mariadb.log 2>&1 &
     pids+=($!)
