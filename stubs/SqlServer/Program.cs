@@ -20,7 +20,6 @@ while (true)
 
 class Session
 {
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly TcpClient client;
     readonly NetworkStream stream;
     readonly string server;
@@ -146,7 +145,7 @@ class Session
         int requested = BitConverter.ToInt32(d, 8);
         if (requested >= 512) packetSize = requested;
         w.EnvChange(1, database, "master");
-        w.Byte(0xE3); w.UShort(8); w.Byte(7); w.Byte(5); w.Bytes(Collation); w.Byte(0);
+        w.Byte(0xE3); w.UShort(8); w.Byte(7); w.Byte(5); w.Bytes(Tokens.Collation); w.Byte(0);
         w.Byte(0xAD);
         string name = "SQL Server stand-in";
         w.UShort((ushort)(10 + name.Length * 2));
@@ -233,6 +232,7 @@ class Session
 // A TDS token stream being written, little-endian.
 class Tokens
 {
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly MemoryStream m = new MemoryStream();
     public bool Failed;
 
@@ -276,7 +276,7 @@ class Tokens
             else if (t == typeof(double) || t == typeof(float) || t == typeof(decimal)) { Byte(0x6D); Byte(8); }
             else if (t == typeof(DateTime)) { Byte(0x6F); Byte(8); }
             else if (t == typeof(byte[])) { Byte(0xA5); UShort(0xFFFF); }
-            else { Byte(0xE7); UShort(0xFFFF); Bytes(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); }
+            else { Byte(0xE7); UShort(0xFFFF); Bytes(Collation); }
             BVarChar(r.GetName(i));
         }
     }
