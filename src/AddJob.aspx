@@ -45,7 +45,7 @@
         </asp:DropDownList></td></tr>
         <tr><td>Working Hours</td><td><asp:TextBox ID="getWorkingHour" runat="server"></asp:TextBox></td></tr>
         <tr><td>Job Description</td><td><asp:TextBox ID="getJobDesc" runat="server" TextMode="MultiLine"></asp:TextBox></td></tr>
-        <tr><td>Last Date</td><td><asp:TextBox ID="getDate" runat="server" TextMode="Date"></asp:TextBox></td></tr>
+        <tr><td>Last Date</td><td><asp:TextBox ID="getDate" runat="server" TextMode="Date" type="date"></asp:TextBox></td></tr>
     </table>
     <asp:Label ID="updateMsg" runat="server"></asp:Label>
     <asp:Button ID="addBtn0" runat="server" Text="Add Job" OnClick="addBtn_Click" />

@@ -8,7 +8,7 @@
         <tr><td><asp:Label ID="lblCity" runat="server" Text="City"></asp:Label></td><td><asp:TextBox ID="getCity" runat="server"></asp:TextBox></td></tr>
         <tr><td><asp:Label ID="lblState" runat="server" Text="State"></asp:Label></td><td><asp:TextBox ID="getState" runat="server"></asp:TextBox></td></tr>
         <tr><td><asp:Label ID="lblPin" runat="server" Text="Pin-Code"></asp:Label></td><td><asp:TextBox ID="getPin" runat="server"></asp:TextBox></td></tr>
-        <tr><td><asp:Label ID="lblBDay" runat="server" Text="Date of Birth"></asp:Label></td><td><asp:TextBox ID="getBDay" runat="server" TextMode="Date"></asp:TextBox></td></tr>
+        <tr><td><asp:Label ID="lblBDay" runat="server" Text="Date of Birth"></asp:Label></td><td><asp:TextBox ID="getBDay" runat="server" TextMode="Date" type="date"></asp:TextBox></td></tr>
         <tr><td><asp:Label ID="lblGender" runat="server" Text="Gender"></asp:Label></td><td>
             <asp:RadioButtonList ID="getGender" runat="server" RepeatDirection="Horizontal">
                 <asp:ListItem>Male</asp:ListItem>
