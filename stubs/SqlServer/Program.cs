@@ -264,19 +264,22 @@ class Tokens
         BVarChar(""); BVarChar(""); Int(1);
     }
 
+    // The TDS type a MariaDB column is sent as: INTN 4 or 8, FLTN 8, DATETIMN 8; else (n)varchar/varbinary(max).
+    static (byte type, byte size) TypeOf(Type t) =>
+        t == typeof(int) ? ((byte)0x26, (byte)4) : t == typeof(long) ? ((byte)0x26, (byte)8)
+        : t == typeof(double) || t == typeof(float) || t == typeof(decimal) ? ((byte)0x6D, (byte)8)
+        : t == typeof(DateTime) ? ((byte)0x6F, (byte)8) : t == typeof(byte[]) ? ((byte)0xA5, (byte)0) : ((byte)0xE7, (byte)0);
+
     public void Columns(MySqlDataReader r)
     {
         Byte(0x81); UShort((ushort)r.FieldCount);
         for (int i = 0; i < r.FieldCount; i++)
         {
             Int(0); UShort(0x0001);
-            Type t = r.GetFieldType(i);
-            if (t == typeof(int)) { Byte(0x26); Byte(4); }
-            else if (t == typeof(long)) { Byte(0x26); Byte(8); }
-            else if (t == typeof(double) || t == typeof(float) || t == typeof(decimal)) { Byte(0x6D); Byte(8); }
-            else if (t == typeof(DateTime)) { Byte(0x6F); Byte(8); }
-            else if (t == typeof(byte[])) { Byte(0xA5); UShort(0xFFFF); }
-            else { Byte(0xE7); UShort(0xFFFF); Bytes(Collation); }
+            var (type, size) = TypeOf(r.GetFieldType(i));
+            Byte(type);
+            if (size > 0) Byte(size); else UShort(0xFFFF);
+            if (type == 0xE7) Bytes(Collation);
             BVarChar(r.GetName(i));
         }
     }
@@ -286,18 +289,17 @@ class Tokens
         Byte(0xD1);
         for (int i = 0; i < r.FieldCount; i++)
         {
-            Type t = r.GetFieldType(i);
-            bool plp = t == typeof(byte[]) || !(t == typeof(int) || t == typeof(long) || t == typeof(double)
-                || t == typeof(float) || t == typeof(decimal) || t == typeof(DateTime));
-            if (r.IsDBNull(i)) { if (plp) Long(-1); else Byte(0); continue; }
+            var (type, size) = TypeOf(r.GetFieldType(i));
+            if (r.IsDBNull(i)) { if (size > 0) Byte(0); else Long(-1); continue; }
             object v = r.GetValue(i);
-            if (t == typeof(int)) { Byte(4); Int((int)v); }
-            else if (t == typeof(long)) { Byte(8); Long((long)v); }
-            else if (!plp && t != typeof(DateTime)) { Byte(8); Bytes(BitConverter.GetBytes(Convert.ToDouble(v, CultureInfo.InvariantCulture))); }
-            else if (t == typeof(DateTime))
+            if (size > 0) Byte(size);
+            if (type == 0x26 && size == 4) Int((int)v);
+            else if (type == 0x26) Long((long)v);
+            else if (type == 0x6D) Bytes(BitConverter.GetBytes(Convert.ToDouble(v, CultureInfo.InvariantCulture)));
+            else if (type == 0x6F)
             {
                 var dt = (DateTime)v;
-                Byte(8); Int((dt.Date - new DateTime(1900, 1, 1)).Days);
+                Int((dt.Date - new DateTime(1900, 1, 1)).Days);
                 Bytes(BitConverter.GetBytes((uint)Math.Round(dt.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond)));
             }
             else
