@@ -12,7 +12,6 @@ public class Site
     };
     public string Page = "";
     public Uri Location;
-    public HttpStatusCode Status;
     public byte[] Body;
 
     public Task<string> Open(string path) => Send(new HttpRequestMessage(HttpMethod.Get, path));
@@ -36,7 +35,6 @@ public class Site
     async Task<string> Send(HttpRequestMessage request)
     {
         var response = await http.SendAsync(request);
-        Status = response.StatusCode;
         Location = response.RequestMessage.RequestUri;
         Body = await response.Content.ReadAsByteArrayAsync();
         return Page = System.Text.Encoding.UTF8.GetString(Body);
