@@ -17,7 +17,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string id = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "companyProcedure";
@@ -42,7 +42,7 @@ namespace TrainingProjecct
         protected void getSearchBtn_Click(object sender, EventArgs e)
         {
             string skill = searchTxt.Text;
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "EduProcedure";
@@ -59,9 +59,12 @@ namespace TrainingProjecct
             {
                 GridView1.DataSource = dt;
                 GridView1.DataBind();
+                errMsg.Text = "";
             }
             else
             {
+                GridView1.DataSource = dt;
+                GridView1.DataBind();
                 errMsg.Text = "No Data Found!";
             }
 

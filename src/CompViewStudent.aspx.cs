@@ -16,7 +16,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string id = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "companyProcedure";
@@ -34,6 +34,10 @@ namespace TrainingProjecct
                     cstatus = r.GetString(6);
                 }
             }
+            else
+            {
+                Response.Redirect("CompanyLogin.aspx");
+            }
         }
         protected string showPersonalData()
         {
@@ -43,7 +47,7 @@ namespace TrainingProjecct
 
 
 
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";
@@ -83,7 +87,7 @@ namespace TrainingProjecct
         {
             string cdata = "";
             string stuId = Convert.ToString(Request.QueryString["stuId"]);
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";
@@ -114,7 +118,7 @@ namespace TrainingProjecct
             string cdata = "";
             string email = Session["user"].ToString();
             string enroll = Convert.ToString(Request.QueryString["enroll"]);
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "EduProcedure";
@@ -153,7 +157,7 @@ namespace TrainingProjecct
             string cdata = "";
             string email = Session["user"].ToString();
             string enroll = Convert.ToString(Request.QueryString["enroll"]);
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "EduProcedure";
@@ -209,7 +213,7 @@ namespace TrainingProjecct
         protected void downloadResume_Click(object sender, EventArgs e)
         {
             string enroll = Convert.ToString(Request.QueryString["enroll"]);
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "EduProcedure";

@@ -18,7 +18,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string id = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "companyProcedure";
@@ -35,6 +35,10 @@ namespace TrainingProjecct
                     compName = r.GetString(1);
                     cstatus = r.GetString(6);
                 }
+            }
+            else
+            {
+                Response.Redirect("CompanyLogin.aspx");
             }
             if (!IsPostBack)
             {
@@ -81,7 +85,7 @@ namespace TrainingProjecct
             SqlCommand cmd = new SqlCommand();
 
             DataKey dkey = FormView1.DataKey;
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
 
             cmd.Connection = con;
             cmd.CommandText = "DELETE FROM jobTable WHERE jobId = @jobId";
@@ -114,7 +118,7 @@ namespace TrainingProjecct
             TextBox lastDate = (TextBox)FormView1.FindControl("lastDateTxt");
 
             SqlCommand cmd = new SqlCommand();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
 
             cmd.Connection = con;
             cmd.CommandType = CommandType.StoredProcedure;

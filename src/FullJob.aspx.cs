@@ -18,7 +18,7 @@ namespace TrainingProjecct
             string jobId = Convert.ToString(Request.QueryString["JobId"]);
             myMsg.Text = "Job id : " + HttpUtility.HtmlEncode(jobId);
 
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "jobProcedure";

@@ -17,7 +17,7 @@ namespace TrainingProjecct
         readonly string cs = ConfigurationManager.ConnectionStrings["constr"].ConnectionString;
         protected void addBtn_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "TrainingProcedure";
@@ -33,7 +33,7 @@ namespace TrainingProjecct
             cmd.Parameters.AddWithValue("@email", getEmail.Text);
             cmd.Parameters.AddWithValue("@website", getWeb.Text);
             cmd.Parameters.AddWithValue("@userName", getUserName.Text);
-            cmd.Parameters.AddWithValue("@pwd", getPwd.Text);
+            cmd.Parameters.AddWithValue("@pwd", PasswordHash.Hash(getPwd.Text));
             cmd.Connection = con;
 
             con.Open();

@@ -14,7 +14,11 @@ namespace TrainingProjecct
         readonly string cs = ConfigurationManager.ConnectionStrings["constr"].ConnectionString;
         protected void addBtn_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            if (!Page.IsValid)
+            {
+                return;
+            }
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";
@@ -31,7 +35,7 @@ namespace TrainingProjecct
             cmd.Parameters.AddWithValue("@email", getEmail.Text);
             cmd.Parameters.AddWithValue("@enrollNo", getEnrollNo.Text);
             cmd.Parameters.AddWithValue("@userName", getUserName.Text);
-            cmd.Parameters.AddWithValue("@pwd", getCPwd.Text);
+            cmd.Parameters.AddWithValue("@pwd", PasswordHash.Hash(getCPwd.Text));
             cmd.Connection = con;
 
             con.Open();

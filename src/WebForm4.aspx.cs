@@ -33,7 +33,7 @@ namespace TrainingProjecct
         }
         protected void addBtn_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             //file upload
             String FileName = System.IO.Path.GetFileName(getResume.PostedFile.FileName);
             System.IO.Stream stream = getResume.PostedFile.InputStream;
@@ -59,7 +59,7 @@ namespace TrainingProjecct
             cmd.Parameters.AddWithValue("@skill", getSkill.Text);
             cmd.Parameters.AddWithValue("@extraSkill", getExSkill.Text);
             cmd.Parameters.AddWithValue("@fileName", FileName);
-            cmd.Parameters.AddWithValue("@fileType", "application/word");
+            cmd.Parameters.AddWithValue("@fileType", getResume.PostedFile.ContentType);
             cmd.Parameters.AddWithValue("@fileData", data);
             cmd.Parameters.AddWithValue("@stuId", stuId);
             cmd.Connection = con;
@@ -69,7 +69,7 @@ namespace TrainingProjecct
 
         protected void DropDownId_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "EduProcedure";
@@ -94,6 +94,7 @@ namespace TrainingProjecct
                 else
                 {
                     DDMsg.Text = "Sorry! This Enroll Already Updated";
+                    DDMsg.CssClass = "";
                     addBtn.Enabled = false;
                     return;
                 }

@@ -13,7 +13,7 @@ namespace TrainingProjecct
         }
         protected void SubBtn_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "loginProcedure";
@@ -31,7 +31,7 @@ namespace TrainingProjecct
                 string userName = oDr.GetString(1);
                 string enroll = oDr.GetString(2);
                 string pwd = oDr.GetString(3);
-                if (userName != user || pwd != pass)
+                if (userName != user || !PasswordHash.Verify(pass, pwd))
                 {
                     Label1.Text = "Invalid Username or Password";
                     getName.Focus();

@@ -15,7 +15,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string userId = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "stuProcedure";
@@ -37,13 +37,17 @@ namespace TrainingProjecct
 
                 }
             }
+            else
+            {
+                Response.Redirect("login.aspx");
+            }
         }
 
         protected string showData()
         {
             string data = "";
             var userId = Session["user"].ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";
@@ -77,7 +81,7 @@ namespace TrainingProjecct
         {
             string data = "";
             var userId = Session["user"].ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "stuProcedure";

@@ -13,7 +13,7 @@ namespace TrainingProjecct
         }
         protected void SubBtn_Click(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "compLoginProcedure";
@@ -30,7 +30,7 @@ namespace TrainingProjecct
                 int id = oDr.GetInt32(0);
                 string userName = oDr.GetString(1);
                 string pwd = oDr.GetString(2);
-                if (userName != user || pwd != pass)
+                if (userName != user || !PasswordHash.Verify(pass, pwd))
                 {
                     msg.Text = "Invalid Username or Password";
                     getName.Focus();

@@ -14,7 +14,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string userId = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "companyProcedure";
@@ -34,12 +34,16 @@ namespace TrainingProjecct
 
                 }
             }
+            else
+            {
+                Response.Redirect("CompanyLogin.aspx");
+            }
         }
         protected string showData()
         {
             string data = "";
             var userId = Session["user"].ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "companyProcedure";
@@ -67,7 +71,7 @@ namespace TrainingProjecct
         {
             string data = "";
             var userId = Session["user"].ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "companyProcedure";

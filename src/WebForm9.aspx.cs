@@ -13,7 +13,7 @@ namespace TrainingProjecct
             if (Session["user"] != null)
             {
                 string userId = Session["user"].ToString();
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "companyProcedure";
@@ -33,11 +33,15 @@ namespace TrainingProjecct
 
                 }
             }
+            else
+            {
+                Response.Redirect("CompanyLogin.aspx");
+            }
         }
         protected void addBtn_Click(object sender, EventArgs e)
         {
             string userId = Session["user"].ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "jobProcedure";

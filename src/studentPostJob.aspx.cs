@@ -15,10 +15,14 @@ namespace TrainingProjecct
         {
             if (!IsPostBack)
             {
+                if (Session["stuSkill"] == null)
+                {
+                    Response.Redirect("login.aspx");
+                }
                 string skill = Session["stuSkill"].ToString();
 
 
-                SqlConnection con = new SqlConnection(cs);
+                using SqlConnection con = new SqlConnection(cs);
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "jobProcedure";
@@ -42,7 +46,7 @@ namespace TrainingProjecct
         protected void searchBtn_Click(object sender, EventArgs e)
         {
             string compName = getCompanyName.Text;
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "jobProcedure";
@@ -59,9 +63,12 @@ namespace TrainingProjecct
             {
                 GridView1.DataSource = dt;
                 GridView1.DataBind();
+                errMsg.Text = "";
             }
             else
             {
+                GridView1.DataSource = dt;
+                GridView1.DataBind();
                 errMsg.Text = "No Data Found!";
             }
 
@@ -88,7 +95,7 @@ namespace TrainingProjecct
         protected void ddShowBtn_Click(object sender, EventArgs e)
         {
             string jobId = companydd.SelectedValue.ToString();
-            SqlConnection con = new SqlConnection(cs);
+            using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "jobProcedure";
@@ -105,9 +112,12 @@ namespace TrainingProjecct
             {
                 GridView1.DataSource = dt;
                 GridView1.DataBind();
+                errMsg.Text = "";
             }
             else
             {
+                GridView1.DataSource = dt;
+                GridView1.DataBind();
                 errMsg.Text = "No Data Found!";
             }
 

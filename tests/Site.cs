@@ -26,7 +26,7 @@ public class Site
         foreach (var (name, value) in fields) values[name.StartsWith("__") ? name : Prefix + name] = value;
         var form = new MultipartFormDataContent();
         foreach (var (name, value) in values)
-            if (value is byte[] file) form.Add(new ByteArrayContent(file), name, "resume.doc");
+            if (value is byte[] file) form.Add(new ByteArrayContent(file) { Headers = { ContentType = new("application/msword") } }, name, "resume.doc");
             else form.Add(new StringContent((string)value), name);
         string action = WebUtility.HtmlDecode(Regex.Match(Page, "<form method=\"post\" action=\"([^\"]*)\"").Groups[1].Value);
         return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(Location, action)) { Content = form });
@@ -38,5 +38,15 @@ public class Site
         Location = response.RequestMessage.RequestUri;
         Body = await response.Content.ReadAsByteArrayAsync();
         return Page = System.Text.Encoding.UTF8.GetString(Body);
+    }
+
+    // A value as MariaDB stores it.
+    public static string Stored(string sql, string user)
+    {
+        using var db = new MySqlConnector.MySqlConnection("Server=127.0.0.1;User ID=training;Password=training;Database=training");
+        db.Open();
+        using var cmd = new MySqlConnector.MySqlCommand(sql, db);
+        cmd.Parameters.AddWithValue("@user", user);
+        return Convert.ToString(cmd.ExecuteScalar());
     }
 }

@@ -103,6 +103,8 @@ public class SiteTests
         await site.Open("login.aspx");
         await site.Post("Button1", ("getName", student), ("getPwd", "wrong"));
         Assert.Contains("Invalid Username or Password", site.Page);
+        Assert.NotEqual("secret", Site.Stored("select pwd from companies where userName = @user", company));
+        Assert.NotEqual("pass", Site.Stored("select pwd from StuRegTable where userName = @user", student));
     }
 
     [Fact]
@@ -264,11 +266,21 @@ public class SiteTests
         Assert.EndsWith("/CompanyLogin.aspx", company.Location.AbsolutePath);
         await company.Open("CompanyProfile.aspx");
         Assert.DoesNotContain("Comp " + user, company.Page);
+        foreach (var page in new[] { "CompanyProfile.aspx", "AddJob.aspx", "JOBVIEW.aspx", "CompViewStudent.aspx" })
+        {
+            await company.Open(page);
+            Assert.EndsWith("/CompanyLogin.aspx", company.Location.AbsolutePath);
+        }
         await StudentRegistered(user);
         var student = await StudentLoggedIn(user);
         await student.Post("logoutBtn");
         Assert.EndsWith("/login.aspx", student.Location.AbsolutePath);
         await student.Open("StudentProfile.aspx");
         Assert.DoesNotContain("EN" + user, student.Page);
+        foreach (var page in new[] { "StudentProfile.aspx", "StudentJobView.aspx" })
+        {
+            await student.Open(page);
+            Assert.EndsWith("/login.aspx", student.Location.AbsolutePath);
+        }
     }
 }
