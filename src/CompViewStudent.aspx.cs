@@ -25,13 +25,13 @@ namespace TrainingProjecct
                 con.Open();
                 cmd.Connection = con;
 
-                string cstatus = "";
+                string contPerson = "";
                 string compName = "";
                 SqlDataReader r = cmd.ExecuteReader();
                 while (r.Read())
                 {
                     compName = r.GetString(1);
-                    cstatus = r.GetString(6);
+                    contPerson = r.GetString(6);
                 }
             }
             else
@@ -64,15 +64,15 @@ namespace TrainingProjecct
                 DateTime date = r.GetDateTime(7);
                 string dob = date.ToString();
                 string gender = r.GetString(8);
-                long ph = r.GetInt64(9);
+                long phNo = r.GetInt64(9);
                 string email = r.GetString(10);
-                string en = r.GetString(11);
+                string enrollNo = r.GetString(11);
 
                 data = "<tr><td>Name</td><td>" + HttpUtility.HtmlEncode(fname) + " " + HttpUtility.HtmlEncode(lname) + "</td></tr>"
 + "<tr><td>Date of Birth</td><td>" + HttpUtility.HtmlEncode(dob) + "</td></tr>"
  + "<tr><td>Gender</td><td>" + HttpUtility.HtmlEncode(gender) + "</td></tr>"
-+ string.Format("<tr><td>Phone No.</td><td>{0}</td></tr>", ph)
-+ "<tr><td>Email</td><td>" + HttpUtility.HtmlEncode(email) + "</td></tr>" + "<tr><td>Enroll No.</td><td>" + HttpUtility.HtmlEncode(en) + "</td></tr>";
++ string.Format("<tr><td>Phone No.</td><td>{0}</td></tr>", phNo)
++ "<tr><td>Email</td><td>" + HttpUtility.HtmlEncode(email) + "</td></tr>" + "<tr><td>Enroll No.</td><td>" + HttpUtility.HtmlEncode(enrollNo) + "</td></tr>";
             }
 
 
@@ -116,7 +116,7 @@ namespace TrainingProjecct
         protected string EduData()
         {
             string cdata = "";
-            string email = Session["user"].ToString();
+            string compId = Session["user"].ToString();
             string enroll = Convert.ToString(Request.QueryString["enroll"]);
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
@@ -130,14 +130,14 @@ namespace TrainingProjecct
             SqlDataReader r = cmd.ExecuteReader();
             while (r.Read())
             {
-                string cname = r.GetString(4);
+                string education = r.GetString(4);
                 string course = r.GetString(5);
 
                 string passYear = r.GetString(6);
                 double cgpa = r.GetDouble(8);
                 skill = r.GetString(9);
                 string exSkill = r.GetString(10);
-                cdata = "<tr><td>Education</td><td>" + HttpUtility.HtmlEncode(cname) + " " + HttpUtility.HtmlEncode(course) + "</td></tr>"
+                cdata = "<tr><td>Education</td><td>" + HttpUtility.HtmlEncode(education) + " " + HttpUtility.HtmlEncode(course) + "</td></tr>"
 + string.Format("<tr><td>CGPA</td><td>{0}</td></tr>", cgpa)
                  + "<tr><td>Skill</td><td>" + HttpUtility.HtmlEncode(skill) + "</td></tr>"
                  + "<tr><td>Extra Skill</td><td>" + HttpUtility.HtmlEncode(exSkill) + "</td></tr>"
@@ -155,7 +155,7 @@ namespace TrainingProjecct
         protected string ShowEduData()
         {
             string cdata = "";
-            string email = Session["user"].ToString();
+            string compId = Session["user"].ToString();
             string enroll = Convert.ToString(Request.QueryString["enroll"]);
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
@@ -168,12 +168,12 @@ namespace TrainingProjecct
             SqlDataReader r = cmd.ExecuteReader();
             while (r.Read())
             {
-                string cname = r.GetString(1);
-                string te = r.GetString(3);
+                string clgName = r.GetString(1);
+                string sem = r.GetString(3);
                 double cpi = r.GetDouble(7);
                 int stuId = r.GetInt32(11);
-                cdata = "<tr><td>College Name</td><td>" + HttpUtility.HtmlEncode(cname) + "</td></tr>"
-                  + "<tr><td>Total Semester</td><td>" + HttpUtility.HtmlEncode(te) + "</td></tr>"
+                cdata = "<tr><td>College Name</td><td>" + HttpUtility.HtmlEncode(clgName) + "</td></tr>"
+                  + "<tr><td>Total Semester</td><td>" + HttpUtility.HtmlEncode(sem) + "</td></tr>"
             + string.Format("<tr><td>CPI</td><td>{0}</td></tr>", cpi)
           + string.Format("<tr><td>Student Id</td><td>{0}</td></tr>", stuId);
             }

@@ -27,13 +27,13 @@ namespace TrainingProjecct
                 con.Open();
                 cmd.Connection = con;
 
-                string cstatus = "";
+                string contPerson = "";
                 string compName = "";
                 SqlDataReader r = cmd.ExecuteReader();
                 while (r.Read())
                 {
                     compName = r.GetString(1);
-                    cstatus = r.GetString(6);
+                    contPerson = r.GetString(6);
                 }
             }
             else

@@ -82,9 +82,9 @@ namespace TrainingProjecct
 
             while (oDr.Read())
             {
-                string userName = oDr.GetString(0);
-                string userId= oDr.GetInt32(1).ToString();
-                if (userName != enroll && userId != stuId)
+                string eduEnroll = oDr.GetString(0);
+                string eduStuId = oDr.GetInt32(1).ToString();
+                if (eduEnroll != enroll && eduStuId != stuId)
                 {
                     
                     DDMsg.Text = "Valid Enroll Number";

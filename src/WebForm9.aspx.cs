@@ -21,15 +21,15 @@ namespace TrainingProjecct
                 cmd.Parameters.AddWithValue("@id", userId);
                 con.Open();
                 cmd.Connection = con;
+                string contPerson = "";
                 string cName = "";
-                string user = "";
 
                 SqlDataReader oDr = cmd.ExecuteReader();
 
                 while (oDr.Read())
                 {
-                    user = oDr.GetString(1);
-                    cName = oDr.GetString(6);
+                    cName = oDr.GetString(1);
+                    contPerson = oDr.GetString(6);
 
                 }
             }

@@ -128,9 +128,9 @@ namespace TrainingProjecct
         {
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
-                Button viewProfileBtn = (Button)e.Row.FindControl("viewJobBtn");
+                Button viewJobBtn = (Button)e.Row.FindControl("viewJobBtn");
                 HiddenField hdnJobId = (HiddenField)e.Row.FindControl("hdnJobId");
-                viewProfileBtn.PostBackUrl = "StuViewFullJob.aspx?jobId=" + hdnJobId.Value;
+                viewJobBtn.PostBackUrl = "StuViewFullJob.aspx?jobId=" + hdnJobId.Value;
             }
         }
 
