@@ -43,7 +43,7 @@ namespace TrainingProjecct
         {
             string data = "";
 
-            string stuId = Convert.ToString(Request.QueryString["stuId"]);
+            string stuId = Request.QueryString["stuId"];
 
 
 
@@ -61,8 +61,7 @@ namespace TrainingProjecct
                 string fname = r.GetString(1);
                 string lname = r.GetString(2);
 
-                DateTime date = r.GetDateTime(7);
-                string dob = date.ToString();
+                string dob = r.GetDateTime(7).ToString();
                 string gender = r.GetString(8);
                 long phNo = r.GetInt64(9);
                 string email = r.GetString(10);
@@ -86,7 +85,7 @@ namespace TrainingProjecct
         protected string ShowCommData()
         {
             string cdata = "";
-            string stuId = Convert.ToString(Request.QueryString["stuId"]);
+            string stuId = Request.QueryString["stuId"];
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -117,7 +116,7 @@ namespace TrainingProjecct
         {
             string cdata = "";
             string compId = Session["user"].ToString();
-            string enroll = Convert.ToString(Request.QueryString["enroll"]);
+            string enroll = Request.QueryString["enroll"];
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -156,7 +155,7 @@ namespace TrainingProjecct
         {
             string cdata = "";
             string compId = Session["user"].ToString();
-            string enroll = Convert.ToString(Request.QueryString["enroll"]);
+            string enroll = Request.QueryString["enroll"];
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -212,7 +211,7 @@ namespace TrainingProjecct
 
         protected void downloadResume_Click(object sender, EventArgs e)
         {
-            string enroll = Convert.ToString(Request.QueryString["enroll"]);
+            string enroll = Request.QueryString["enroll"];
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -226,7 +225,7 @@ namespace TrainingProjecct
             while (r.Read())
             {
                 Response.ContentType = r["fileType"].ToString();
-                Response.AddHeader("Content-Disposition", "attachment;fileName=\"" + r["fileName"]?.ToString() + "\"");
+                Response.AddHeader("Content-Disposition", "attachment;fileName=\"" + r["fileName"].ToString() + "\"");
                 Response.BinaryWrite((byte[])r["fileData"]);
                 Response.End();
             }

@@ -15,7 +15,7 @@ namespace TrainingProjecct
         {
            
 
-            string jobId = Convert.ToString(Request.QueryString["JobId"]);
+            string jobId = Request.QueryString["JobId"];
             myMsg.Text = "Job id : " + HttpUtility.HtmlEncode(jobId);
 
             using SqlConnection con = new SqlConnection(cs);
@@ -42,8 +42,7 @@ namespace TrainingProjecct
                 hourTxt.Text = HttpUtility.HtmlEncode(r.GetString(11));
                 jobDescTxt.Text = HttpUtility.HtmlEncode(r.GetString(12));
                 lastDateTxt.Text = HttpUtility.HtmlEncode(r.GetString(13));
-                DateTime posted = r.GetDateTime(14);
-                postedTxt.Text = posted.ToString();
+                postedTxt.Text = r.GetDateTime(14).ToString();
 
             }
 

@@ -9,7 +9,7 @@ namespace TrainingProjecct
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Session["jobId"] = Convert.ToString(Request.QueryString["JobId"]);
+            Session["jobId"] = Request.QueryString["JobId"];
             msg.Text = "Job id : " + HttpUtility.HtmlEncode(Session["jobId"].ToString());
 
            

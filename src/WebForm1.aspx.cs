@@ -37,8 +37,7 @@ namespace TrainingProjecct
             cmd.Connection = con;
 
             con.Open();
-            int x = cmd.ExecuteNonQuery();
-            if (x == -1)
+            if (cmd.ExecuteNonQuery() == -1)
             {
                
                 {

@@ -38,9 +38,9 @@ namespace TrainingProjecct
             String FileName = System.IO.Path.GetFileName(getResume.PostedFile.FileName);
             System.IO.Stream stream = getResume.PostedFile.InputStream;
             System.IO.BinaryReader reader = new System.IO.BinaryReader(stream);
-            byte[] data = reader.ReadBytes(((int)stream.Length));
+            byte[] data = reader.ReadBytes((int)stream.Length);
             //file upload
-            var stuId = Convert.ToString(DropDownId.SelectedValue);
+            var stuId = DropDownId.SelectedValue;
             var enroll = Convert.ToString(DropDownId.SelectedItem);
 
             con.Open();
@@ -76,7 +76,7 @@ namespace TrainingProjecct
             con.Open();
             cmd.Parameters.AddWithValue("@action", "select");
             cmd.Connection = con;
-            var stuId = Convert.ToString(DropDownId.SelectedValue);
+            var stuId = DropDownId.SelectedValue;
             var enroll = Convert.ToString(DropDownId.SelectedItem);
             SqlDataReader oDr = cmd.ExecuteReader();
 

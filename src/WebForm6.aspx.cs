@@ -62,8 +62,7 @@ namespace TrainingProjecct
                 string fName = oDr.GetString(1);
                 string lName = oDr.GetString(2);
                
-                DateTime newDate = oDr.GetDateTime(7);
-                string bDate = newDate.ToString();
+                string bDate = oDr.GetDateTime(7).ToString();
                 string gender = oDr.GetString(8);
                 long phNo = oDr.GetInt64(9);
                 string email = oDr.GetString(10);
@@ -75,7 +74,7 @@ namespace TrainingProjecct
 
             }
             con.Close();
-            return (data);
+            return data;
         }
         protected string ShowGrid()
         {
@@ -102,7 +101,7 @@ namespace TrainingProjecct
 
             }
             con.Close();
-            return (data);
+            return data;
         }
        
         protected void logoutBtn_Click(object sender, EventArgs e)

@@ -65,7 +65,7 @@ namespace TrainingProjecct
 
             }
             con.Close();
-            return (data);
+            return data;
         }
         protected string ShowGrid()
         {
@@ -94,7 +94,7 @@ namespace TrainingProjecct
 
             }
             con.Close();
-            return (data);
+            return data;
         }
 
         protected void addJobBtn_Click(object sender, EventArgs e)

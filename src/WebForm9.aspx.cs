@@ -61,8 +61,7 @@ namespace TrainingProjecct
             cmd.Parameters.AddWithValue("@lastDate", getDate.Text);
             cmd.Connection = con;
             con.Open();
-            int x = cmd.ExecuteNonQuery();
-            if (x == -1)
+            if (cmd.ExecuteNonQuery() == -1)
             {
                 updateMsg.Text = "Data Added Successfully!";
             }

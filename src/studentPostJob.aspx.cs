@@ -94,7 +94,7 @@ namespace TrainingProjecct
 
         protected void ddShowBtn_Click(object sender, EventArgs e)
         {
-            string jobId = companydd.SelectedValue.ToString();
+            string jobId = companydd.SelectedValue;
             using SqlConnection con = new SqlConnection(cs);
             SqlCommand cmd = new SqlCommand();
             cmd.CommandType = CommandType.StoredProcedure;
